@@ -25,9 +25,7 @@ namespace BrinoNex.Code
 
         public void BringSignInToForeground()
         {
-            // The method name says Sign In, but the target is looked up by the display name "Next
-            // Button".
-            BringElementToForeground("Next Button");
+            BringElementToForeground("Sign In Button");
         }
     }
 }
