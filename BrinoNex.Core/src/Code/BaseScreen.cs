@@ -10,18 +10,18 @@ namespace BrinoNex.Code
 {
     public abstract class BaseScreen
     {
-        public IUiAutomationAppService _currentWorkflow;
+        public IUiAutomationAppService _uiAutomation;
         public TargetAppOptions _targetAppOptions;
         public StandardOptions _standardOptions;
         public UiTargetApp _app;
 
-        public BaseScreen(IUiAutomationAppService currentWorkflow)
+        public BaseScreen(IUiAutomationAppService uiAutomation)
         {
             _standardOptions = new StandardOptions();
             // Replaces the UIA interaction mode set by StandardOptions, so screens open in full
             // hardware mode.
             _standardOptions.TargetAppOptions.InteractionMode = NInteractionMode.FullHardware;
-            _currentWorkflow = currentWorkflow;
+            _uiAutomation = uiAutomation;
             // Holds the same TargetAppOptions instance as _standardOptions, so changing either one
             // changes both.
             _targetAppOptions = _standardOptions.TargetAppOptions;
@@ -31,7 +31,7 @@ namespace BrinoNex.Code
         {
             // Must run before BringElementToForeground or GetRunTimeTarget, which dereference
             // _app.
-            _app = _currentWorkflow.Open(screen, _targetAppOptions);
+            _app = _uiAutomation.Open(screen, _targetAppOptions);
         }
 
         public void BringElementToForeground(string element)

@@ -13,7 +13,7 @@ namespace BrinoNex.Code
         /// The screen descriptor comes from a static property, so every LoginScreen instance shares
         /// the same descriptor object.
         /// </summary>
-        public LoginScreen(IUiAutomationAppService currentWorkflow) : base(currentWorkflow)
+        public LoginScreen(IUiAutomationAppService uiAutomation) : base(uiAutomation)
         {
             _screen = ObjectRepository.Descriptors.BrinoNex.Login_Screen;
         }
