@@ -43,7 +43,7 @@ namespace BrinoNex.Code
         {
             // Looks the target up by its display name; a null options argument keeps the default
             // lookup behavior.
-            return _app.GetRuntimeTarget(element, (GetRuntimeTargetOptions)null);
+            return _app.GetRuntimeTarget(element, null);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace BrinoNex.Code
             // rely on the compiled expression root set below.
             TextExpression.SetNamespacesForImplementation(this, new string[0]);
             TextExpression.SetReferencesForImplementation(this, new AssemblyReference[0]);
-            Implementation = new Func<Activity>(GetImplementation);
+            Implementation = GetImplementation;
             CompiledExpressionInvoker.SetCompiledExpressionRootForImplementation(this, new Namespace_a0de.OpenTelbetecActivity_Expressions(this));
         }
 
