@@ -18,7 +18,7 @@ namespace BrinoNex.Code
         }
     }
 
-    namespace Namespace_a0de
+    namespace CompiledExpressions
     {
         /// <summary>
         /// Compiled-expression root of OpenTelbetecActivity; the workflow has no expressions.

@@ -27,7 +27,7 @@ namespace BrinoNex.Code
             TextExpression.SetNamespacesForImplementation(this, new string[0]);
             TextExpression.SetReferencesForImplementation(this, new AssemblyReference[0]);
             Implementation = GetImplementation;
-            CompiledExpressionInvoker.SetCompiledExpressionRootForImplementation(this, new Namespace_a0de.OpenTelbetecActivity_Expressions(this));
+            CompiledExpressionInvoker.SetCompiledExpressionRootForImplementation(this, new CompiledExpressions.OpenTelbetecActivity_Expressions(this));
         }
 
         internal Dictionary<object, string> ConstructorIdRefDictionary { get; set; }
